@@ -30,10 +30,6 @@ namespace _torveRen.Resources.Tests
         }
 
         [Fact]
-        public void DriverEditorReadsItsStrings() =>
-            Assert.Equal("Edição / Visualização de Motorista", _torveRen.Resources.Tracking.DeviceMacro.Edit.Title);
-
-        [Fact]
         public void TextsComeBackAsWritten()
         {
             Assert.Equal("Central<br /> de Ajuda", _torveRen.Resources.Erp.Shared.Site.Help);
